@@ -29,8 +29,8 @@ namespace Casino_Heist
                     {
                         unloadarcade();
                     }
+                    mai = 1;
                 }
-                mai = 1;
             }
 
             if (hackingactive)
