@@ -48,7 +48,7 @@ namespace Casino_Heist
             Function.Call(Hash._DISABLE_INTERIOR_PROP, Id1, "Entity_Set_Plushie_09");
             Function.Call(Hash._DISABLE_INTERIOR_PROP, Id2, "Set_Plan_Cockroaches");
             Function.Call(Hash._DISABLE_INTERIOR_PROP, Id2, "Set_Plan_Drone_Parts");
-            Function.Call(Hash._DISABLE_INTERIOR_PROP, Id2, "Set_Plan_Fireman_Helmetv");
+            Function.Call(Hash._DISABLE_INTERIOR_PROP, Id2, "Set_Plan_Fireman_Helmet");
             Function.Call(Hash._DISABLE_INTERIOR_PROP, Id2, "Set_Plan_Gruppe_Sechs_Outfits");
             Function.Call(Hash._DISABLE_INTERIOR_PROP, Id2, "Set_Plan_Hacking_Device");
             Function.Call(Hash._DISABLE_INTERIOR_PROP, Id2, "Set_Plan_Plastic_Explosives");
@@ -106,9 +106,8 @@ namespace Casino_Heist
             Function.Call(Hash._DISABLE_INTERIOR_PROP, Id1, "entity_set_mural_option_08");
             Function.Call(Hash._DISABLE_INTERIOR_PROP, Id1, "entity_set_ret_light_no_neon");
             Function.Call(Hash._DISABLE_INTERIOR_PROP, Id1, "entity_set_screens");
-            // This planning set is hidden on Id1 but shown later on Id2; the hide and the show act
-            // on different interiors, so the show does not undo this line.
-            Function.Call(Hash._DISABLE_INTERIOR_PROP, Id1, "set_plan_arcade_x4");
+            // This planning set is hidden on Id2, the interior it is shown on later.
+            Function.Call(Hash._DISABLE_INTERIOR_PROP, Id2, "set_plan_arcade_x4");
             Function.Call(Hash._DISABLE_INTERIOR_PROP, Id2, "set_plan_bed");
             Function.Call(Hash._DISABLE_INTERIOR_PROP, Id2, "set_plan_casino");
             Function.Call(Hash._DISABLE_INTERIOR_PROP, Id2, "set_plan_computer");
@@ -301,9 +300,9 @@ namespace Casino_Heist
             Function.Call(Hash._ENABLE_INTERIOR_PROP, Id1, "entity_set_ret_light_no_neon");
 
             //Game + Plan
-            Function.Call(Hash._ENABLE_INTERIOR_PROP, Id2, "entity_set_screens");
-            // The screens set above and this set were hidden on Id1 but are shown here on Id2, so
-            // each of them ends up on a different interior than the one it was hidden on.
+            Function.Call(Hash._ENABLE_INTERIOR_PROP, Id1, "entity_set_screens");
+            // The screens set above is shown on the arcade and this set on the planning room,
+            // each on the interior it was hidden on.
             Function.Call(Hash._ENABLE_INTERIOR_PROP, Id2, "set_plan_arcade_x4");
 
             // Both the bed and no-bed sets are turned on together here; the casino, garage,

@@ -39,7 +39,7 @@ namespace Casino_Heist
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "Entity_Set_Plushie_09");
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Cockroaches");
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Drone_Parts");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Fireman_Helmetv");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Fireman_Helmet");
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Gruppe_Sechs_Outfits");
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Hacking_Device");
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Plastic_Explosives");

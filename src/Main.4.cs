@@ -48,7 +48,7 @@ namespace Casino_Heist
 			// the lower room.
 			Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, num2, "Set_Plan_Cockroaches");
 			Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, num2, "Set_Plan_Drone_Parts");
-			Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, num2, "Set_Plan_Fireman_Helmetv");
+			Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, num2, "Set_Plan_Fireman_Helmet");
 			Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, num2, "Set_Plan_Gruppe_Sechs_Outfits");
 			Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, num2, "Set_Plan_Hacking_Device");
 			Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, num2, "Set_Plan_Plastic_Explosives");
@@ -107,9 +107,9 @@ namespace Casino_Heist
 			Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, num, "entity_set_mural_option_08");
 			Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, num, "entity_set_ret_light_no_neon");
 			Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, num, "entity_set_screens");
-			// This set is cleared through the arcade handle here. Keep the handle matched to
-			// whichever interior actually owns the set.
-			Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, num, "set_plan_arcade_x4");
+			// This set belongs to the planning room, so it is cleared through that handle. Keep the
+			// handle matched to whichever interior actually owns the set.
+			Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, num2, "set_plan_arcade_x4");
 			// These are the board and furniture variants of the planning room. All of them are
 			// cleared so that a later call can pick exactly one layout.
 			Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, num2, "set_plan_bed");
@@ -180,10 +180,10 @@ namespace Casino_Heist
 			Function.Call(Hash.ACTIVATE_INTERIOR_ENTITY_SET, num, "entity_set_mural_option_08");
 			Function.Call(Hash.ACTIVATE_INTERIOR_ENTITY_SET, num, "entity_set_arcade_set_ceiling_flat");
 			Function.Call(Hash.ACTIVATE_INTERIOR_ENTITY_SET, num, "entity_set_ret_light_no_neon");
-			// The sets from here down are activated through num2, the planning-room handle. Each
-			// name has to exist in the interior whose handle it is passed with, or the call has no
-			// visible effect.
-			Function.Call(Hash.ACTIVATE_INTERIOR_ENTITY_SET, num2, "entity_set_screens");
+			// The screens belong to the arcade; the sets after them are activated through num2, the
+			// planning-room handle. Each name has to exist in the interior whose handle it is
+			// passed with, or the call has no visible effect.
+			Function.Call(Hash.ACTIVATE_INTERIOR_ENTITY_SET, num, "entity_set_screens");
 			// These sets build the planning room's current layout. Changing the list means adding
 			// the matching deactivation to wap, so the new set can be cleared again.
 			Function.Call(Hash.ACTIVATE_INTERIOR_ENTITY_SET, num2, "set_plan_arcade_x4");

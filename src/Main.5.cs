@@ -166,7 +166,7 @@ namespace Casino_Heist
         private void starthacking()
         {
             // Picks which hacking variant to run before the hacking flags go on.
-            randomhackint = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, 1);
+            randomhackint = Function.Call<int>(Hash.GET_RANDOM_INT_IN_RANGE, 0, 2);
             camil = true;
             hackingactive = true;
             // Restarts the hacking progress counter for this attempt.

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using GTA;
 using GTA.Math;
 using GTA.Native;
@@ -73,7 +75,11 @@ namespace Casino_Heist.Tests
             Assert.DoesNotContain("entity_set_floor_option_07", arcade);
             Assert.DoesNotContain("entity_set_mural_option_08", arcade);
             Assert.DoesNotContain("entity_set_arcade_set_ceiling_beams", arcade);
-            Assert.Contains("set_plan_computer", Sets(2697.615f, -376.3891f, -56.46193f));
+            Assert.Contains("entity_set_screens", arcade);
+            var planning = Sets(2697.615f, -376.3891f, -56.46193f);
+            Assert.Contains("set_plan_computer", planning);
+            Assert.Contains("set_plan_arcade_x4", planning);
+            Assert.DoesNotContain("entity_set_screens", planning);
         }
 
         [Fact]
@@ -106,6 +112,24 @@ namespace Casino_Heist.Tests
 
             Assert.Equal(99 * 2, World.Sprites.Count);
             Assert.False(player.IsInvincible);
+        }
+
+        [Fact]
+        public void EachHackingAttemptPicksEitherOfTwoVariants()
+        {
+            Settings("Hacking Device=True");
+            var main = new Main();
+            var variant = typeof(Main).GetField("randomhackint", BindingFlags.NonPublic | BindingFlags.Instance);
+            World.Random = new Random(1);
+            var picked = new HashSet<int>();
+
+            for (int attempt = 0; attempt < 20; attempt++)
+            {
+                main.RaiseKeyDown(Keys.E);
+                picked.Add((int)variant.GetValue(main));
+            }
+
+            Assert.Equal(new[] { 0, 1 }, picked.OrderBy(v => v));
         }
 
         [Fact]
