@@ -12,7 +12,7 @@ namespace Casino_Heist
         /// Draws the hacking-window sprite centred near mid-screen, tinted light sky blue; call it
         /// every frame while the screen should show.
         /// </summary>
-        private void TakeDrawSprite13()
+        private void DrawHackingWindow()
         {
             float x = 0.5f;
             float y = 0.45f;
@@ -39,7 +39,7 @@ namespace Casino_Heist
         /// Draws one small blue loading-bar segment at (0.55, 0.51), sized 0.04 by 0.03 screen
         /// units.
         /// </summary>
-        private void TakeDrawSprite7()
+        private void DrawLoadingBarSegment()
         {
             float x = 0.55f;
             float y = 0.51f;
@@ -50,7 +50,7 @@ namespace Casino_Heist
 
             Color c = Color.Blue;
 
-            // Same load-or-request pattern as TakeDrawSprite13. Nothing is drawn until the
+            // Same load-or-request pattern as DrawHackingWindow. Nothing is drawn until the
             // dictionary has streamed in.
             if (Function.Call<bool>(Hash.HAS_STREAMED_TEXTURE_DICT_LOADED, "mpfclone_retro_loading"))
             {
@@ -158,9 +158,9 @@ namespace Casino_Heist
         /// <summary>
         /// Sets the player's invincibility: true turns it on, false turns it off.
         /// </summary>
-        private void gm(bool b)
+        private void godmode(bool on)
         {
-            Game.Player.Character.IsInvincible = b;
+            Game.Player.Character.IsInvincible = on;
         }
 
         private void starthacking()

@@ -22,7 +22,7 @@ namespace Casino_Heist
                     if (bought)
                     {
                         loadarcade();
-                        wap();
+                        cleararcade();
                         newarcade();
                     }
                     else
@@ -35,14 +35,14 @@ namespace Casino_Heist
 
             if (hackingactive)
             {
-                TakeDrawSprite13();
-                TakeDrawSprite7();
+                DrawHackingWindow();
+                DrawLoadingBarSegment();
                 hai++;
                 if (hai >= 100)
                 {
                     hackingactive = false;
                     hackingfinished = true;
-                    gm(false);
+                    godmode(false);
                 }
             }
 
@@ -59,7 +59,7 @@ namespace Casino_Heist
         {
             if (e.KeyCode == Keys.E && hackingdevice)
             {
-                gm(true);
+                godmode(true);
                 starthacking();
             }
             if (e.KeyCode == Keys.Delete)

@@ -13,7 +13,7 @@ namespace Casino_Heist
 		/// does not request the map data, so loadarcade (or anything else that requests the same
 		/// data) must have run first, or the lookups below find no interior.
 		/// </summary>
-		private void wap() 
+		private void cleararcade() 
 		{
 			// The arcade interior is looked up by a point inside it rather than by a fixed id.
 			// Moving these coordinates outside the room changes which interior, if any, is
@@ -166,13 +166,13 @@ namespace Casino_Heist
 			// method more than once.
 			Function.Call(Hash.REQUEST_IPL, "ch_dlc_arcade");
 			Function.Call(Hash.REQUEST_IPL, "ch_dlc_plan");
-			// These are the same probe points used by wap, so both methods act on the same two
-			// interiors. Keep the coordinates identical in both places.
+			// These are the same probe points used by cleararcade, so both methods act on the same
+			// two interiors. Keep the coordinates identical in both places.
 			int num = Function.Call<int>(Hash.GET_INTERIOR_AT_COORDS, 2730f, -380f, -50f);
 			int num2 = Function.Call<int>(Hash.GET_INTERIOR_AT_COORDS, 2697.615f, -376.3891f, -56.46193f);
 			// This picks floor option 07 and mural option 08 for the arcade. Only one floor and
-			// one mural option should be active at a time, which is why wap clears all eight of
-			// each before a different choice is made.
+			// one mural option should be active at a time, which is why cleararcade clears all eight
+			// of each before a different choice is made.
 			Function.Call(Hash.ACTIVATE_INTERIOR_ENTITY_SET, num, "entity_set_floor_option_07");
 			// Both ceiling variants are switched on here. Dropping one of them changes which
 			// ceiling geometry is drawn.
@@ -185,7 +185,7 @@ namespace Casino_Heist
 			// passed with, or the call has no visible effect.
 			Function.Call(Hash.ACTIVATE_INTERIOR_ENTITY_SET, num, "entity_set_screens");
 			// These sets build the planning room's current layout. Changing the list means adding
-			// the matching deactivation to wap, so the new set can be cleared again.
+			// the matching deactivation to cleararcade, so the new set can be cleared again.
 			Function.Call(Hash.ACTIVATE_INTERIOR_ENTITY_SET, num2, "set_plan_arcade_x4");
 			Function.Call(Hash.ACTIVATE_INTERIOR_ENTITY_SET, num2, "set_plan_bed");
 			Function.Call(Hash.ACTIVATE_INTERIOR_ENTITY_SET, num2, "set_plan_computer");
