@@ -18,7 +18,7 @@ namespace Casino_Heist
             ArcadeStyle = 3;
             // Valid choices are 0 to 8; 0 shows the derelict carpet instead of a floor option, and
             // any other value leaves the floor with no option set.
-            ArcadeFloodID = 4;
+            ArcadeFloorID = 4;
             // Valid choices are 0 to 8, counted in reverse: 7 turns on neon option 02, and in
             // general N turns on option (9 - N).
             NeonArtID = 7;
@@ -168,8 +168,8 @@ namespace Casino_Heist
             Function.Call(Hash._ENABLE_INTERIOR_PROP, Id1, "entity_set_constant_geometry");
 
 
-            //ArcadeFlood
-            if (ArcadeFloodID == 0)
+            //ArcadeFloor
+            if (ArcadeFloorID == 0)
             {
                 // The derelict carpet stands in for a floor option when 0 is chosen; the floor
                 // options were already hidden in the reset pass, so the hides after it repeat that
@@ -187,28 +187,28 @@ namespace Casino_Heist
 
             // Exactly one floor option is shown for choices 1 to 8, with the number matching the
             // option suffix: 4 shows floor option 04.
-            if (ArcadeFloodID == 1)
+            if (ArcadeFloorID == 1)
                 Function.Call(Hash._ENABLE_INTERIOR_PROP, Id1, "entity_set_floor_option_01");
 
-            if (ArcadeFloodID == 2)
+            if (ArcadeFloorID == 2)
                 Function.Call(Hash._ENABLE_INTERIOR_PROP, Id1, "entity_set_floor_option_02");
 
-            if (ArcadeFloodID == 3)
+            if (ArcadeFloorID == 3)
                 Function.Call(Hash._ENABLE_INTERIOR_PROP, Id1, "entity_set_floor_option_03");
 
-            if (ArcadeFloodID == 4)
+            if (ArcadeFloorID == 4)
                 Function.Call(Hash._ENABLE_INTERIOR_PROP, Id1, "entity_set_floor_option_04");
 
-            if (ArcadeFloodID == 5)
+            if (ArcadeFloorID == 5)
                 Function.Call(Hash._ENABLE_INTERIOR_PROP, Id1, "entity_set_floor_option_05");
 
-            if (ArcadeFloodID == 6)
+            if (ArcadeFloorID == 6)
                 Function.Call(Hash._ENABLE_INTERIOR_PROP, Id1, "entity_set_floor_option_06");
 
-            if (ArcadeFloodID == 7)
+            if (ArcadeFloorID == 7)
                 Function.Call(Hash._ENABLE_INTERIOR_PROP, Id1, "entity_set_floor_option_07");
 
-            if (ArcadeFloodID == 8)
+            if (ArcadeFloorID == 8)
                 Function.Call(Hash._ENABLE_INTERIOR_PROP, Id1, "entity_set_floor_option_08");
 
             //NeonArt

@@ -72,7 +72,7 @@ namespace Casino_Heist
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_big_screen");
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_constant_geometry");
             // All eight floor options are cleared here even though only one is ever meant to be
-            // shown. This way an out-of-range ArcadeFloodID still leaves no floor set active.
+            // shown. This way an out-of-range ArcadeFloorID still leaves no floor set active.
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_floor_option_01");
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_floor_option_02");
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_floor_option_03");
@@ -161,10 +161,10 @@ namespace Casino_Heist
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_arcade_set_trophy_teller");
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_big_screen");
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_constant_geometry");
-            // With ArcadeFloodID 0, the derelict carpet and all eight floor options are cleared.
+            // With ArcadeFloorID 0, the derelict carpet and all eight floor options are cleared.
             // Values 1 to 8 clear only the matching entity_set_floor_option_NN, with the same
             // number in the name as the ID.
-            if (ArcadeFloodID == 0)
+            if (ArcadeFloorID == 0)
             {
                 Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_arcade_set_derelict_carpet");
                 Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_floor_option_01");
@@ -176,35 +176,35 @@ namespace Casino_Heist
                 Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_floor_option_07");
                 Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_floor_option_08");
             }
-            if (ArcadeFloodID == 1)
+            if (ArcadeFloorID == 1)
             {
                 Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_floor_option_01");
             }
-            if (ArcadeFloodID == 2)
+            if (ArcadeFloorID == 2)
             {
                 Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_floor_option_02");
             }
-            if (ArcadeFloodID == 3)
+            if (ArcadeFloorID == 3)
             {
                 Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_floor_option_03");
             }
-            if (ArcadeFloodID == 4)
+            if (ArcadeFloorID == 4)
             {
                 Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_floor_option_04");
             }
-            if (ArcadeFloodID == 5)
+            if (ArcadeFloorID == 5)
             {
                 Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_floor_option_05");
             }
-            if (ArcadeFloodID == 6)
+            if (ArcadeFloorID == 6)
             {
                 Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_floor_option_06");
             }
-            if (ArcadeFloodID == 7)
+            if (ArcadeFloorID == 7)
             {
                 Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_floor_option_07");
             }
-            if (ArcadeFloodID == 8)
+            if (ArcadeFloorID == 8)
             {
                 Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "entity_set_floor_option_08");
             }

@@ -72,7 +72,7 @@ namespace Casino_Heist
         /// them from the settings file.
         /// </summary>
         private int ArcadeStyle = 3;
-        private int ArcadeFloodID = 4;
+        private int ArcadeFloorID = 4;
         private int NeonArtID = 7;
 
         
