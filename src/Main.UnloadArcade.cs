@@ -19,12 +19,12 @@ namespace Casino_Heist
             // outside any interior, the handle will not match either room and every call below
             // acts on the wrong interior or on none.
             int arcadeInt = Function.Call<int>(Hash.GET_INTERIOR_AT_COORDS, 2730f, -380f, -50f);
-            int mainInt = Function.Call<int>(Hash.GET_INTERIOR_AT_COORDS, 2697.615f, -376.3891f, -56.46193f);
+            int planInt = Function.Call<int>(Hash.GET_INTERIOR_AT_COORDS, 2697.615f, -376.3891f, -56.46193f);
             // Both interiors are disabled before their entity sets are cleared. Every later call
             // in this method goes through the same two handles, so this order does not change
             // which interior receives them.
             Function.Call(Hash.DISABLE_INTERIOR, arcadeInt, true);
-            Function.Call(Hash.DISABLE_INTERIOR, mainInt, true);
+            Function.Call(Hash.DISABLE_INTERIOR, planInt, true);
             // The plushie sets are cleared on the arcade interior. The Set_Plan sets that follow
             // are cleared on the basement interior, so moving a name to the other handle leaves
             // that set active.
@@ -37,17 +37,17 @@ namespace Casino_Heist
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "Entity_Set_Plushie_07");
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "Entity_Set_Plushie_08");
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "Entity_Set_Plushie_09");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Cockroaches");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Drone_Parts");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Fireman_Helmet");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Gruppe_Sechs_Outfits");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Hacking_Device");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Plastic_Explosives");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Stealth_Outfits");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Vault_Drill_Alt");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Vault_KeyCard_01a");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Vault_Laser");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "Set_Plan_Vault_Laser_Alt");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "Set_Plan_Cockroaches");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "Set_Plan_Drone_Parts");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "Set_Plan_Fireman_Helmet");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "Set_Plan_Gruppe_Sechs_Outfits");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "Set_Plan_Hacking_Device");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "Set_Plan_Plastic_Explosives");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "Set_Plan_Stealth_Outfits");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "Set_Plan_Vault_Drill_Alt");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "Set_Plan_Vault_KeyCard_01a");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "Set_Plan_Vault_Laser");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "Set_Plan_Vault_Laser_Alt");
             // Ceiling, derelict, trophy, screen and constant-geometry sets are cleared here
             // regardless of the saved style. This covers whichever style was loaded, including
             // styles the branches below do not handle.
@@ -109,21 +109,21 @@ namespace Casino_Heist
             Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, arcadeInt, "set_plan_arcade_x4");
             // This clears every planning-board set in the basement, including both set_plan_bed
             // and set_plan_no_bed, so neither bed variant remains after unloading.
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_bed");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_casino");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_computer");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_garage");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_hacker");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_keypad");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_mechanic");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_no_bed");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_plans");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_pre_setup");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_scribbles");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_setup");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_vault");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_wall");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_weapons");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_bed");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_casino");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_computer");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_garage");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_hacker");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_keypad");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_mechanic");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_no_bed");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_plans");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_pre_setup");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_scribbles");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_setup");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_vault");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_wall");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_weapons");
             // Styles 0 to 3 each deactivate their own ceiling or derelict sets. Any other
             // ArcadeStyle value matches no branch here, and it relies on the unconditional pass
             // above.
@@ -311,17 +311,17 @@ namespace Casino_Heist
             // These names go to the basement interior, while the first pass sent the same names to
             // the arcade interior. Keeping both calls means the sets are cleared in whichever
             // interior holds them.
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "entity_set_screens");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_arcade_x4");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_bed");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_computer");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_keypad");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_mechanic");
-            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, mainInt, "set_plan_no_bed");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "entity_set_screens");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_arcade_x4");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_bed");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_computer");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_keypad");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_mechanic");
+            Function.Call(Hash.DEACTIVATE_INTERIOR_ENTITY_SET, planInt, "set_plan_no_bed");
             // Entity set changes only appear after a refresh. Both interiors are refreshed last so
             // that every deactivation above takes effect together.
             Function.Call(Hash.REFRESH_INTERIOR, arcadeInt);
-            Function.Call(Hash.REFRESH_INTERIOR, mainInt);
+            Function.Call(Hash.REFRESH_INTERIOR, planInt);
         }
     }
 }
